@@ -18,7 +18,7 @@ namespace ObsaTix.Control.Graphics
                 "Value",
                 typeof (bool),
                 typeof (Dot),
-                new FrameworkPropertyMetadata(true));
+                new FrameworkPropertyMetadata(true, OnValueChanged));
 
         public Dot()
         {
@@ -31,22 +31,24 @@ namespace ObsaTix.Control.Graphics
         public bool Value
         {
             get => (bool)GetValue(ValueProperty);
-            // Fill is changed only in this CLR setter. Bindings, styles or SetValue calls go
-            // straight to the property and leave the colour as it was. The default of true paints
-            // nothing until the setter runs.
-            set
-            {
-                SetValue(ValueProperty, value);
+            set => SetValue(ValueProperty, value);
+        }
 
-                // True paints gray and false paints green-yellow.
-                if (value)
-                {
-                    DotControl.Fill = new SolidColorBrush(Colors.Gray);
-                }
-                else
-                {
-                    DotControl.Fill = new SolidColorBrush(Colors.GreenYellow);
-                }
+        /// <summary>
+        /// 値に合わせて色を塗ります。XAML、バインディング、スタイルからの設定でも呼ばれます。
+        /// </summary>
+        private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var dot = (Dot)d;
+
+            // True paints gray and false paints green-yellow.
+            if ((bool)e.NewValue)
+            {
+                dot.DotControl.Fill = new SolidColorBrush(Colors.Gray);
+            }
+            else
+            {
+                dot.DotControl.Fill = new SolidColorBrush(Colors.GreenYellow);
             }
         }
 

@@ -17,7 +17,7 @@ namespace ObsaTix.Control.Line
                 "StrokeThickness",
                 typeof(int),
                 typeof(LineControl),
-                new FrameworkPropertyMetadata(0));
+                new FrameworkPropertyMetadata(0, OnStrokeThicknessChanged));
 
         /// <summary>
         /// 線の描画
@@ -30,13 +30,15 @@ namespace ObsaTix.Control.Line
         public int StrokeThickness
         {
             get => (int)GetValue(StrokeThicknessProperty);
-            set
-            {
-                SetValue(StrokeThicknessProperty, value);
-                // The thickness is applied only through this CLR setter. Values set by binding or
-                // SetValue are stored but not applied to Line.
-                ResetLineStrokeThickness(value);
-            }
+            set => SetValue(StrokeThicknessProperty, value);
+        }
+
+        /// <summary>
+        /// 線の幅が変わったとき、線の太さを設定します
+        /// </summary>
+        private static void OnStrokeThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((LineControl)d).ResetLineStrokeThickness((int)e.NewValue);
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace ObsaTix.Control.Menu
             data.Name = "222";
             tempDatas.Add(data);
 
-            // Columns are not generated from Data, so only columns declared for DataGrid1 are
-            // shown.
+            // Columns are not generated from Data; DataGrid1 declares its Name column in XAML.
             DataGrid1.AutoGenerateColumns = false;
             DataGrid1.ItemsSource = tempDatas;
         }
