@@ -40,20 +40,19 @@ namespace ObsaTix.Control.TextBox
         {
             try
             {
-                // Converts using the current culture. Empty or non-numeric text throws; the catch
-                // only logs it, so nothing is written and the text stays as typed.
+                // Converts using the current culture. Empty or non-numeric text throws, and the
+                // catch tells the user that nothing was written.
                 var temp = Convert.ToDouble(TextBox1.Text);
 
                 var parent = Helper.FindVisualParent<PageView>(this);
-                if (parent != null)
+                if (parent != null && !parent.WriteVariableValue(VariableId, temp))
                 {
-                    // The write result is ignored, so a rejected write is not reported here.
-                    parent.WriteVariableValue(VariableId, temp);
+                    MessageBox.Show(string.Format("{0}: {1} was not written.", VariableId, temp));
                 }
             }
             catch (Exception exception)
             {
-                Console.WriteLine(exception.Message);
+                MessageBox.Show(exception.Message);
             }
 
             // Cleared even after a failed parse or write, so the next UpdateValue replaces the
