@@ -30,8 +30,7 @@ namespace ObsaTix.Utility
                         return parent as T;
                     }
 
-                    var result = FindVisualParent<T>(parent);
-                    return result;
+                    return FindVisualParent<T>(parent);
                 }
 
                 return null;

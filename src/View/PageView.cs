@@ -51,8 +51,7 @@ namespace ObsaTix.View
         {
             if (Interop != null)
             {
-                var result = Interop.ReadVariableValue(id);
-                return result;
+                return Interop.ReadVariableValue(id);
             }
 
             // NaN means "no value", so callers must test it with double.IsNaN. NaN never compares
@@ -77,8 +76,7 @@ namespace ObsaTix.View
         {
             if (Interop != null)
             {
-                var result = Interop.GetVariableValue(id);
-                return result;
+                return Interop.GetVariableValue(id);
             }
 
             return double.NaN;
@@ -100,9 +98,7 @@ namespace ObsaTix.View
         public VariableInfo_Iner GetVarInfo(int dwAddr)
         {
             // The int address becomes a decimal string id, so 1024 is looked up as "1024".
-            var info = GetVariableInfo(dwAddr.ToString());
-
-            return info;
+            return GetVariableInfo(dwAddr.ToString());
         }
 
         public double GetVarVal(int dwAddr)

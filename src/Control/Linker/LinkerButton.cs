@@ -37,8 +37,7 @@ namespace ObsaTix.Control.Linker
 
             // This is the control's bottom-right corner in screen coordinates. An 80×24 control
             // gives the local point (80, 24) before conversion.
-            var p = new Point(ActualWidth, ActualHeight);
-            var position = PointToScreen(p);
+            var position = PointToScreen(new Point(ActualWidth, ActualHeight));
 
             var parent = Helper.FindVisualParent<PageView>(this);
             // With no PageView ancestor, the click does nothing.
