@@ -37,7 +37,7 @@ namespace ObsaTix.Interface
             {
                 // Exact double equality, taking the first match. With Name "Mode", CurentVal 2 and
                 // an item {2, "Auto"}, the text is "Mode:Auto"; with no match it is "Mode:2".
-                var obj = Items.ToList().Find(item => (double)item.ItemVal == CurentVal);
+                var obj = Items.ToList().Find(item => item.ItemVal == CurentVal);
 
                 if (obj != null)
                 {

@@ -25,9 +25,9 @@ namespace ObsaTix.Utility
 
                 if (parent != null)
                 {
-                    if (parent is T)
+                    if (parent is T match)
                     {
-                        return parent as T;
+                        return match;
                     }
 
                     return FindVisualParent<T>(parent);
@@ -59,9 +59,9 @@ namespace ObsaTix.Utility
                 for (var i = 0; i < count; ++i)
                 {
                     var child = VisualTreeHelper.GetChild(obj, i);
-                    if (child is T)
+                    if (child is T match)
                     {
-                        resultList.Add(child as T);
+                        resultList.Add(match);
 
                         var result2 = FindVisualChild<T>(child);
                         if (result2 != null)

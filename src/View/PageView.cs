@@ -163,9 +163,8 @@ namespace ObsaTix.View
             for (var i = 0; i < count; ++i)
             {
                 var child = VisualTreeHelper.GetChild(obj, i);
-                if (child is BindingVariableControl)
+                if (child is BindingVariableControl control)
                 {
-                    var control = child as BindingVariableControl;
                     var id = control.VariableId;
                     if (id != string.Empty)
                     {
@@ -203,9 +202,8 @@ namespace ObsaTix.View
             for (var i = 0; i < count; ++i)
             {
                 var child = VisualTreeHelper.GetChild(obj, i);
-                if (child is BindingVariableControl)
+                if (child is BindingVariableControl control)
                 {
-                    var control = child as BindingVariableControl;
                     var id = control.VariableId;
                     // Interop is checked for each child, so without it the walk still runs but
                     // updates nothing.
