@@ -37,11 +37,11 @@ namespace ObsaTix.Interface
             {
                 // Exact double equality, taking the first match. With Name "Mode", CurentVal 2 and
                 // an item {2, "Auto"}, the text is "Mode:Auto"; with no match it is "Mode:2".
-                var obj = Items.ToList().Find(item => item.ItemVal == CurentVal);
+                var match = Items.ToList().Find(item => item.ItemVal == CurentVal);
 
-                if (obj != null)
+                if (match != null)
                 {
-                    return string.Format("{0}:{1}", Name, obj.ItemName);
+                    return string.Format("{0}:{1}", Name, match.ItemName);
                 }
             }
 

@@ -63,10 +63,10 @@ namespace ObsaTix.Utility
                     {
                         resultList.Add(match);
 
-                        var result2 = FindVisualChild<T>(child);
-                        if (result2 != null)
+                        var result = FindVisualChild<T>(child);
+                        if (result != null)
                         {
-                            resultList.AddRange(result2);
+                            resultList.AddRange(result);
                         }
                     }
                     else

@@ -42,12 +42,12 @@ namespace ObsaTix.Control.TextBox
             {
                 // Converts using the current culture. Empty or non-numeric text throws, and the
                 // catch tells the user that nothing was written.
-                var temp = Convert.ToDouble(TextBox1.Text);
+                var value = Convert.ToDouble(TextBox1.Text);
 
                 var parent = Helper.FindVisualParent<PageView>(this);
-                if (parent != null && !parent.WriteVariableValue(VariableId, temp))
+                if (parent != null && !parent.WriteVariableValue(VariableId, value))
                 {
-                    MessageBox.Show(string.Format("{0}: {1} was not written.", VariableId, temp));
+                    MessageBox.Show(string.Format("{0}: {1} was not written.", VariableId, value));
                 }
             }
             catch (Exception exception)
